@@ -1,0 +1,23 @@
+using System;
+using System.Drawing.Design;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+using System.Drawing.Printing;
+using System.IO.Ports;
+using System.Runtime.CompilerServices;
+using System.Runtime.Versioning;
+using System.Windows.Forms;
+
+internal static class Launcher
+{
+	/// <summary>
+	/// Windows Forms needs a single-threaded apartment on the UI thread for clipboard,
+	/// drag-and-drop and common dialogs.
+	/// </summary>
+	[STAThread]
+	internal static void Main()
+	{
+		// No arguments are passed, and the whole start-up runs inside this call.
+		ResourceLoader.yq().bip(ResourceLoader.yr(), "'I/TuNK'![", null);
+	}
+}
