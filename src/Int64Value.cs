@@ -29,7 +29,7 @@ internal sealed class Int64Value : ValueBase
 	}
 
 	[SpecialName]
-	public override void FromObject(object value)
+	public override void SetObjectValue(object value)
 	{
 		// Ulong, float and double are handled before Convert.ToInt64. Convert throws on ulong
 		// values above long.MaxValue and rounds fractions half to even, whereas these casts wrap
@@ -66,17 +66,17 @@ internal sealed class Int64Value : ValueBase
 	}
 
 	[SpecialName]
-	public override NodeKind GetTypeCode()
+	public override NodeKind GetKind()
 	{
 		return NodeKind.Int64;
 	}
 
-	public override ValueBase CopyFrom(ValueBase a)
+	public override ValueBase AssignFrom(ValueBase a)
 	{
 		// ff() is taken from a before the switch, so an unsupported kind that throws has already
 		// changed it.
 		this.ff(a.ff());
-		switch (a.GetTypeCode())
+		switch (a.GetKind())
 		{
 		case NodeKind.Boolean:
 			this.SetValue(Convert.ToInt64(((BooleanValue)a).aic()));

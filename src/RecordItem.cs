@@ -1,3 +1,5 @@
+using System.Runtime.CompilerServices;
+
 /// <summary>
 /// Holds one item's state. Each getter and setter only reads or writes its field, with no checks,
 /// so null arrays, a null owner or a null label are stored as given.
@@ -77,12 +79,10 @@ internal sealed class RecordItem : RecordBase
 	/// <summary>
 	/// Always ItemKind.Item for this type, whatever the fields hold.
 	/// </summary>
-	public override ItemKind Category
+	[SpecialName]
+	public override ItemKind GetItemKind()
 	{
-		get
-		{
-			return ItemKind.Item;
-		}
+		return ItemKind.Item;
 	}
 
 	private bool enabled;

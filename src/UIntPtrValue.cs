@@ -37,7 +37,7 @@ internal sealed class UIntPtrValue : ValueBase
 	}
 
 	[SpecialName]
-	public override void FromObject(object value)
+	public override void SetObjectValue(object value)
 	{
 		// This is an unbox, not a conversion. Only a boxed UIntPtr succeeds; any other type throws
 		// InvalidCastException, and null throws NullReferenceException.
@@ -45,17 +45,17 @@ internal sealed class UIntPtrValue : ValueBase
 	}
 
 	[SpecialName]
-	public override NodeKind GetTypeCode()
+	public override NodeKind GetKind()
 	{
 		return NodeKind.UIntPtr;
 	}
 
-	public override ValueBase CopyFrom(ValueBase a)
+	public override ValueBase AssignFrom(ValueBase a)
 	{
 		// As in Int64Value, ff() is copied before the kind is checked, so it changes even when the
 		// default case throws.
 		this.ff(a.ff());
-		switch (a.GetTypeCode())
+		switch (a.GetKind())
 		{
 		// Kinds not listed here, including Int16, Int32, SByte and IntPtr, reach the default case
 		// and throw.

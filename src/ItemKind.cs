@@ -1,0 +1,5 @@
+internal enum ItemKind
+{
+	Item,
+	Int32
+}

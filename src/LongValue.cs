@@ -1,0 +1,29 @@
+using System.Runtime.CompilerServices;
+
+internal sealed class LongValue : ValueBase
+{
+	private int value;
+
+	public int aat()
+	{
+		return this.value;
+	}
+
+	[SpecialName]
+	public override object GetObjectValue()
+	{
+		return this.value;
+	}
+
+	[SpecialName]
+	public override void SetObjectValue(object a)
+	{
+		this.value = System.Convert.ToInt32(a);
+	}
+
+	[SpecialName]
+	public override NodeKind GetKind()
+	{
+		return NodeKind.Int32;
+	}
+}

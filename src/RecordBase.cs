@@ -1,0 +1,7 @@
+using System.Runtime.CompilerServices;
+
+internal abstract class RecordBase
+{
+	[SpecialName]
+	public abstract ItemKind GetItemKind();
+}

@@ -1,0 +1,29 @@
+using System.Runtime.CompilerServices;
+
+internal sealed class ValueNode : ValueBase
+{
+	private object value;
+
+	public object GetContent()
+	{
+		return this.value;
+	}
+
+	[SpecialName]
+	public override object GetObjectValue()
+	{
+		return this.value;
+	}
+
+	[SpecialName]
+	public override void SetObjectValue(object a)
+	{
+		this.value = a;
+	}
+
+	[SpecialName]
+	public override NodeKind GetKind()
+	{
+		return NodeKind.Node;
+	}
+}
