@@ -609,6 +609,14 @@ internal static class TypeChecks
 
 	public static readonly System.Type enumerableType;
 
+	static TypeChecks()
+	{
+		listType = typeof(List<>);
+		genericDefinitionType = typeof(Nullable<>);
+		dictionaryType = typeof(Dictionary<,>);
+		enumerableType = typeof(IEnumerable<>);
+	}
+
 	public static bool IsGenericOf(System.Type a)
 	{
 		// The check comes first because GetGenericTypeDefinition throws for non-generic types.
