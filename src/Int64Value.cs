@@ -116,7 +116,7 @@ internal sealed class Int64Value : ValueBase
 			this.SetValue((long)(ulong)((UIntPtrValue)a).GetValue());
 			break;
 		case NodeKind.SByte:
-			this.SetValue((long)Convert.ToByte(((ByteValue)a).wv()));
+			this.SetValue((long)((ByteValue)a).wv());
 			break;
 		// Node and Object go through Convert and round half to even, while Single and Double
 		// truncate. A Double 3.5 gives 3, but a boxed 3.5 arriving as Object gives 4.

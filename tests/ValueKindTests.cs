@@ -68,6 +68,7 @@ public class ValueKindTests
 		Assert.Equal(4L, ((Int64Value)l.AssignFrom(Make<ObjectValue>(3.5))).GetValue());
 		Assert.Equal(65L, ((Int64Value)l.AssignFrom(Make<CharValue>('A'))).GetValue());
 		Assert.Equal(1L, ((Int64Value)l.AssignFrom(Make<BooleanValue>(true))).GetValue());
+		Assert.Equal(-5L, ((Int64Value)l.AssignFrom(Make<ByteValue>(-5))).GetValue());
 
 		UInt64Value u = new UInt64Value();
 		Assert.Equal(ulong.MaxValue, ((UInt64Value)u.AssignFrom(Make<LongValue>(-1))).GetUInt64());
