@@ -226,14 +226,14 @@ public sealed class MainForm : System.Windows.Forms.Form
 	{
 		object[] args = new object[1];
 		args[0] = this;
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "+$ksKNK'![", args);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "+$ksKNK'![", args);
 	}
 
 	private void SaveSettings()
 	{
 		object[] args = new object[1];
 		args[0] = this;
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "j&;#\"NK'![", args);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "j&;#\"NK'![", args);
 	}
 
 	private void MainForm_Load(object sender, EventArgs e)
@@ -242,7 +242,7 @@ public sealed class MainForm : System.Windows.Forms.Form
 		args[0] = this;
 		args[1] = sender;
 		args[2] = e;
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "C7L<FNK'![", args);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "C7L<FNK'![", args);
 	}
 
 	private void MainForm_FormClosing(object sender, EventArgs e)
@@ -251,7 +251,7 @@ public sealed class MainForm : System.Windows.Forms.Form
 		args[0] = this;
 		args[1] = sender;
 		args[2] = e;
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "Z_*8=NK'![", args);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "Z_*8=NK'![", args);
 	}
 
 	private void button1_Click(object sender, EventArgs e)
@@ -260,7 +260,7 @@ public sealed class MainForm : System.Windows.Forms.Form
 		args[0] = this;
 		args[1] = sender;
 		args[2] = e;
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "%\\JcBNK'![", args);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "%\\JcBNK'![", args);
 	}
 
 	private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
@@ -269,7 +269,7 @@ public sealed class MainForm : System.Windows.Forms.Form
 		args[0] = this;
 		args[1] = sender;
 		args[2] = e;
-		ResourceLoader.yq().bip(ResourceLoader.yr(), ";kK)2NK'![", args);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), ";kK)2NK'![", args);
 	}
 
 	private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
@@ -278,7 +278,7 @@ public sealed class MainForm : System.Windows.Forms.Form
 		args[0] = this;
 		args[1] = sender;
 		args[2] = e;
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "d[lJ[NK'![", args);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "d[lJ[NK'![", args);
 	}
 
 	private void comboBox3_SelectedIndexChanged(object sender, EventArgs e)
@@ -287,7 +287,7 @@ public sealed class MainForm : System.Windows.Forms.Form
 		args[0] = this;
 		args[1] = sender;
 		args[2] = e;
-		ResourceLoader.yq().bip(ResourceLoader.yr(), ";kB#1NK'![", args);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), ";kB#1NK'![", args);
 	}
 
 	private void comboBox4_SelectedIndexChanged(object sender, EventArgs e)
@@ -296,7 +296,7 @@ public sealed class MainForm : System.Windows.Forms.Form
 		args[0] = this;
 		args[1] = sender;
 		args[2] = e;
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "VO<I*NK'![", args);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "VO<I*NK'![", args);
 	}
 
 	private void comboBox5_SelectedIndexChanged(object sender, EventArgs e)
@@ -305,7 +305,7 @@ public sealed class MainForm : System.Windows.Forms.Form
 		args[0] = this;
 		args[1] = sender;
 		args[2] = e;
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "rL&\\,NK'![", args);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "rL&\\,NK'![", args);
 	}
 
 	private void comboBox6_SelectedIndexChanged(object sender, EventArgs e)
@@ -314,7 +314,7 @@ public sealed class MainForm : System.Windows.Forms.Form
 		args[0] = this;
 		args[1] = sender;
 		args[2] = e;
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "249JcNK'![", args);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "249JcNK'![", args);
 	}
 
 	private void comboBox7_SelectedIndexChanged(object sender, EventArgs e)
@@ -323,7 +323,7 @@ public sealed class MainForm : System.Windows.Forms.Form
 		args[0] = this;
 		args[1] = sender;
 		args[2] = e;
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "NL5`eNK'![", args);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "NL5`eNK'![", args);
 	}
 
 	private void numericUpDown1_ValueChanged(object sender, EventArgs e)
@@ -332,7 +332,7 @@ public sealed class MainForm : System.Windows.Forms.Form
 		args[0] = this;
 		args[1] = sender;
 		args[2] = e;
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "`L)[HNK'![", args);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "`L)[HNK'![", args);
 	}
 
 	protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -341,11 +341,11 @@ public sealed class MainForm : System.Windows.Forms.Form
 		args[0] = this;
 		args[1] = (object)msg;
 		args[2] = (object)keyData;
-		ScriptRunner runner = ResourceLoader.yq();
-		Stream stream = ResourceLoader.yr();
+		ScriptRunner runner = ResourceLoader.GetRunner();
+		Stream stream = ResourceLoader.GetStream();
 		try
 		{
-			return (bool)runner.apm(stream, "Cn$HGNK'![", args);
+			return (bool)runner.Evaluate(stream, "Cn$HGNK'![", args);
 		}
 		finally
 		{
@@ -360,21 +360,21 @@ public sealed class MainForm : System.Windows.Forms.Form
 		object[] args = new object[2];
 		args[0] = this;
 		args[1] = (object)disposing;
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "l^EipNK'![", args);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "l^EipNK'![", args);
 	}
 
 	private void UpdateControls()
 	{
 		object[] args = new object[1];
 		args[0] = this;
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "rF1hKNK'![", args);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "rF1hKNK'![", args);
 	}
 
 	private void InitializeComponent()
 	{
 		object[] args = new object[1];
 		args[0] = this;
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "J4kraNK'![", args);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "J4kraNK'![", args);
 	}
 }
 
@@ -518,11 +518,11 @@ internal sealed class SerialPortHelper
 		object[] args = new object[2];
 		args[0] = port;
 		args[1] = null;
-		ScriptRunner runner = ResourceLoader.yq();
-		Stream stream = ResourceLoader.yr();
+		ScriptRunner runner = ResourceLoader.GetRunner();
+		Stream stream = ResourceLoader.GetStream();
 		try
 		{
-			return (bool)runner.apm(stream, "]U\"M;NK'![", args);
+			return (bool)runner.Evaluate(stream, "]U\"M;NK'![", args);
 		}
 		finally
 		{
@@ -536,14 +536,14 @@ internal sealed class SerialPortHelper
 	{
 		object[] args = new object[1];
 		args[0] = name;
-		return (bool)ResourceLoader.yq().apm(ResourceLoader.yr(), "E06*?NK'![", args);
+		return (bool)ResourceLoader.GetRunner().Evaluate(ResourceLoader.GetStream(), "E06*?NK'![", args);
 	}
 
 	private static int ParseNumber(string text)
 	{
 		object[] args = new object[1];
 		args[0] = text;
-		return (int)ResourceLoader.yq().apm(ResourceLoader.yr(), "\\<Dl4NK'![", args);
+		return (int)ResourceLoader.GetRunner().Evaluate(ResourceLoader.GetStream(), "\\<Dl4NK'![", args);
 	}
 }
 
@@ -782,25 +782,25 @@ internal sealed class ResourceReader
 	/// </summary>
 	static ResourceReader()
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "\"T\".>NK'![", (object[])null);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "\"T\".>NK'![", (object[])null);
 	}
 
 	public static bool IsLoaded()
 	{
-		return (bool)ResourceLoader.yq().apm(ResourceLoader.yr(), "p@jT.NK'![", (object[])null);
+		return (bool)ResourceLoader.GetRunner().Evaluate(ResourceLoader.GetStream(), "p@jT.NK'![", (object[])null);
 	}
 
 	private static int[] ReadIndices(string a)
 	{
 		object[] args = new object[1];
 		args[0] = a;
-		return (int[])ResourceLoader.yq().apm(ResourceLoader.yr(), "p[F3(NK'![", args);
+		return (int[])ResourceLoader.GetRunner().Evaluate(ResourceLoader.GetStream(), "p[F3(NK'![", args);
 	}
 
 	private static string ReadEntry(string a)
 	{
 		object[] args = new object[1];
 		args[0] = a;
-		return (string)ResourceLoader.yq().apm(ResourceLoader.yr(), "_\"*MHNK'![", args);
+		return (string)ResourceLoader.GetRunner().Evaluate(ResourceLoader.GetStream(), "_\"*MHNK'![", args);
 	}
 }

@@ -51,7 +51,7 @@ internal sealed class CacheTag
 
 	private void Initialize(int id, string name)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "RPg%bNK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "RPg%bNK'![", new object[]
 		{
 			this,
 			id,

@@ -16,7 +16,7 @@ internal sealed class DispatchHost
 {
 	public void DispatchSelf()
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "YI9FONK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "YI9FONK'![", new object[]
 		{
 			this
 		});
@@ -24,7 +24,7 @@ internal sealed class DispatchHost
 
 	public void DispatchSelfAlt()
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "*O(NaNK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "*O(NaNK'![", new object[]
 		{
 			this
 		});
@@ -44,7 +44,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "BsWe[NK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "BsWe[NK'![", array);
 		}
 		finally
 		{
@@ -66,7 +66,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "-aJ_mNK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "-aJ_mNK'![", array);
 		}
 		finally
 		{
@@ -83,7 +83,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "Z-A8hNK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "Z-A8hNK'![", array);
 		}
 		finally
 		{
@@ -100,7 +100,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "6d:UONK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "6d:UONK'![", array);
 		}
 		finally
 		{
@@ -117,7 +117,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "s3-I`NK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "s3-I`NK'![", array);
 		}
 		finally
 		{
@@ -134,7 +134,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "i6RCDNK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "i6RCDNK'![", array);
 		}
 		finally
 		{
@@ -151,7 +151,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "EmK`+NK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "EmK`+NK'![", array);
 		}
 		finally
 		{
@@ -168,7 +168,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "):\"5&NK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "):\"5&NK'![", array);
 		}
 		finally
 		{
@@ -185,7 +185,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "eB*]2NK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "eB*]2NK'![", array);
 		}
 		finally
 		{
@@ -202,7 +202,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "I*%A/NK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "I*%A/NK'![", array);
 		}
 		finally
 		{
@@ -224,7 +224,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "$cn<gNK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "$cn<gNK'![", array);
 		}
 		finally
 		{
@@ -247,7 +247,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "Moq$?NK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "Moq$?NK'![", array);
 		}
 		finally
 		{
@@ -265,7 +265,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "36I5ANK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "36I5ANK'![", array);
 		}
 		finally
 		{
@@ -283,7 +283,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "9uW*QNK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "9uW*QNK'![", array);
 		}
 		finally
 		{
@@ -301,7 +301,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "DT%NqNK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "DT%NqNK'![", array);
 		}
 		finally
 		{
@@ -319,7 +319,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "n&C?JNK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "n&C?JNK'![", array);
 		}
 		finally
 		{
@@ -337,7 +337,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), ";Se?RNK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), ";Se?RNK'![", array);
 		}
 		finally
 		{
@@ -355,7 +355,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "dDLs)NK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "dDLs)NK'![", array);
 		}
 		finally
 		{
@@ -373,7 +373,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), ";SnESNK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), ";SnESNK'![", array);
 		}
 		finally
 		{
@@ -391,7 +391,7 @@ internal sealed class DispatchHost
 		};
 		try
 		{
-			ResourceLoader.yq().bip(ResourceLoader.yr(), "n(`n`NK'![", array);
+			ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "n(`n`NK'![", array);
 		}
 		finally
 		{
@@ -405,7 +405,7 @@ internal sealed class DispatchHost
 	/// </summary>
 	private byte[] EncodeDecimal(decimal value)
 	{
-		return (byte[])ResourceLoader.yq().apm(ResourceLoader.yr(), "-/OWBNK'![", new object[]
+		return (byte[])ResourceLoader.GetRunner().Evaluate(ResourceLoader.GetStream(), "-/OWBNK'![", new object[]
 		{
 			this,
 			value
@@ -418,7 +418,7 @@ internal sealed class DispatchHost
 	/// </summary>
 	private byte ComputeByte(byte[] data)
 	{
-		return (byte)ResourceLoader.yq().apm(ResourceLoader.yr(), "]@`+(NK'![", new object[]
+		return (byte)ResourceLoader.GetRunner().Evaluate(ResourceLoader.GetStream(), "]@`+(NK'![", new object[]
 		{
 			this,
 			data
@@ -427,7 +427,7 @@ internal sealed class DispatchHost
 
 	public void DispatchSelfThird()
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "34\"U*NK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "34\"U*NK'![", new object[]
 		{
 			this
 		});
@@ -435,7 +435,7 @@ internal sealed class DispatchHost
 
 	public void DispatchFlag(bool flag)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), ">1egqNK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), ">1egqNK'![", new object[]
 		{
 			this,
 			flag
@@ -444,7 +444,7 @@ internal sealed class DispatchHost
 
 	private void HandleBufferA(byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "0&)AHNK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "0&)AHNK'![", new object[]
 		{
 			this,
 			data
@@ -453,7 +453,7 @@ internal sealed class DispatchHost
 
 	private void HandleBufferB(byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "g=hOINK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "g=hOINK'![", new object[]
 		{
 			this,
 			data
@@ -462,7 +462,7 @@ internal sealed class DispatchHost
 
 	private void HandleBufferC(byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "?J:C\"NK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "?J:C\"NK'![", new object[]
 		{
 			this,
 			data
@@ -471,7 +471,7 @@ internal sealed class DispatchHost
 
 	private void HandleBufferD(byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "_UXX,NK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "_UXX,NK'![", new object[]
 		{
 			this,
 			data
@@ -480,7 +480,7 @@ internal sealed class DispatchHost
 
 	private void HandleBufferE(byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "7b*KZNK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "7b*KZNK'![", new object[]
 		{
 			this,
 			data
@@ -489,7 +489,7 @@ internal sealed class DispatchHost
 
 	private void HandleBufferF(byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "&_)f$NK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "&_)f$NK'![", new object[]
 		{
 			this,
 			data
@@ -498,7 +498,7 @@ internal sealed class DispatchHost
 
 	private void HandleBufferG(byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "Q.M\"VNK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "Q.M\"VNK'![", new object[]
 		{
 			this,
 			data
@@ -507,7 +507,7 @@ internal sealed class DispatchHost
 
 	private void HandleBufferH(byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "):sk/NK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "):sk/NK'![", new object[]
 		{
 			this,
 			data
@@ -516,7 +516,7 @@ internal sealed class DispatchHost
 
 	private void HandleBufferI(byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "e^f_@NK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "e^f_@NK'![", new object[]
 		{
 			this,
 			data
@@ -525,7 +525,7 @@ internal sealed class DispatchHost
 
 	private void HandleBufferJ(byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), ">1S[oNK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), ">1S[oNK'![", new object[]
 		{
 			this,
 			data
@@ -534,7 +534,7 @@ internal sealed class DispatchHost
 
 	private void HandleIndexedBufferA(int index, byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "gX2\"ANK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "gX2\"ANK'![", new object[]
 		{
 			this,
 			index,
@@ -548,7 +548,7 @@ internal sealed class DispatchHost
 	/// </summary>
 	private void HandleIndexedBufferA(int index, byte[] data, bool flag)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "E8un<NK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "E8un<NK'![", new object[]
 		{
 			this,
 			index,
@@ -559,7 +559,7 @@ internal sealed class DispatchHost
 
 	private void HandleIndexedBufferB(int index, byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), ")UXP*NK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), ")UXP*NK'![", new object[]
 		{
 			this,
 			index,
@@ -569,7 +569,7 @@ internal sealed class DispatchHost
 
 	private void HandleIndexedBufferC(int index, byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), ")siNENK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), ")siNENK'![", new object[]
 		{
 			this,
 			index,
@@ -579,7 +579,7 @@ internal sealed class DispatchHost
 
 	private void HandleIndexedBufferD(int index, byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "<pu!.NK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "<pu!.NK'![", new object[]
 		{
 			this,
 			index,
@@ -589,7 +589,7 @@ internal sealed class DispatchHost
 
 	private void HandleIndexedBufferE(int index, byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "p$%ErNK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "p$%ErNK'![", new object[]
 		{
 			this,
 			index,
@@ -599,7 +599,7 @@ internal sealed class DispatchHost
 
 	private void HandleIndexedBufferF(int index, byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "/Ei%RNK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "/Ei%RNK'![", new object[]
 		{
 			this,
 			index,
@@ -609,7 +609,7 @@ internal sealed class DispatchHost
 
 	private void HandleIndexedBufferG(int index, byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "X6PY)NK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "X6PY)NK'![", new object[]
 		{
 			this,
 			index,
@@ -619,7 +619,7 @@ internal sealed class DispatchHost
 
 	private void HandleIndexedBufferH(int index, byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "39?*[NK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "39?*[NK'![", new object[]
 		{
 			this,
 			index,
@@ -629,7 +629,7 @@ internal sealed class DispatchHost
 
 	private void HandleIndexedBufferI(int index, byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "b3+_ENK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "b3+_ENK'![", new object[]
 		{
 			this,
 			index,
@@ -639,7 +639,7 @@ internal sealed class DispatchHost
 
 	private void HandleIndexedBufferJ(int index, byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "<9B.#NK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "<9B.#NK'![", new object[]
 		{
 			this,
 			index,
@@ -649,7 +649,7 @@ internal sealed class DispatchHost
 
 	private void HandleIndexedBufferK(int index, byte[] data)
 	{
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "k2;2ZNK'![", new object[]
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "k2;2ZNK'![", new object[]
 		{
 			this,
 			index,
@@ -662,7 +662,7 @@ internal sealed class DispatchHost
 	/// </summary>
 	private decimal DecodeDecimal(int index, byte[] data)
 	{
-		return (decimal)ResourceLoader.yq().apm(ResourceLoader.yr(), "_#94QNK'![", new object[]
+		return (decimal)ResourceLoader.GetRunner().Evaluate(ResourceLoader.GetStream(), "_#94QNK'![", new object[]
 		{
 			this,
 			index,
@@ -676,7 +676,7 @@ internal sealed class DispatchHost
 	/// </summary>
 	public static int ByteToInt(byte value)
 	{
-		return (int)ResourceLoader.yq().apm(ResourceLoader.yr(), "CAa$ONK'![", new object[]
+		return (int)ResourceLoader.GetRunner().Evaluate(ResourceLoader.GetStream(), "CAa$ONK'![", new object[]
 		{
 			value
 		});

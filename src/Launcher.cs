@@ -18,6 +18,6 @@ internal static class Launcher
 	internal static void Main()
 	{
 		// No arguments are passed, and the whole start-up runs inside this call.
-		ResourceLoader.yq().bip(ResourceLoader.yr(), "'I/TuNK'![", null);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "'I/TuNK'![", null);
 	}
 }

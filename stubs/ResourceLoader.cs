@@ -6,23 +6,13 @@ internal static class ResourceLoader
 {
 	private static readonly ScriptRunner runner = new ScriptRunner();
 
-	public static ScriptRunner yq()
+	public static ScriptRunner GetRunner()
 	{
 		return ResourceLoader.runner;
 	}
 
-	public static ScriptRunner GetRunner()
-	{
-		return ResourceLoader.yq();
-	}
-
-	public static Stream yr()
-	{
-		return Stream.Null;
-	}
-
 	public static Stream GetStream()
 	{
-		return ResourceLoader.yr();
+		return Stream.Null;
 	}
 }
