@@ -1,12 +1,3 @@
-using System.Drawing.Design;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
-using System.Drawing.Printing;
-using System.IO.Ports;
-using System.Runtime.CompilerServices;
-using System.Runtime.Versioning;
-using System.Windows.Forms;
-
 /// <summary>
 /// Every member forwards to the same call, passing a key string and an argument array. Instance
 /// members put this first, then the parameters in declaration order. Changing a key or that order

@@ -1,12 +1,5 @@
 using System;
-using System.Drawing.Design;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
-using System.Drawing.Printing;
-using System.IO.Ports;
 using System.Runtime.CompilerServices;
-using System.Runtime.Versioning;
-using System.Windows.Forms;
 
 internal sealed class Int64Value : ValueBase
 {
