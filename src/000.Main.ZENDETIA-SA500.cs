@@ -101,22 +101,22 @@ internal sealed class ByteValue2 : ValueBase
 		// Kinds not listed fall through to the empty case and throw ArgumentOutOfRangeException.
 		default:
 			goto case NodeKind.Empty;
-		case NodeKind.ByteValue:
+		case NodeKind.SByte:
 			this.SetByte(System.Convert.ToByte(((ByteValue)a).wv()));
 			break;
 		case NodeKind.Byte:
 			this.SetByte(((ByteValue2)a).GetByte());
 			break;
-		case NodeKind.Short:
+		case NodeKind.Int16:
 			this.SetByte((byte)((ShortHolder)a).GetValue());
 			break;
-		case NodeKind.UInt:
+		case NodeKind.UInt32:
 			this.SetByte((byte)((UIntValue)a).wx());
 			break;
 		case NodeKind.Int64:
 			this.SetByte((byte)((Int64Value)a).GetValue());
 			break;
-		case NodeKind.Long:
+		case NodeKind.Int32:
 			this.SetByte((byte)((LongValue)a).aat());
 			break;
 		case NodeKind.Object:
@@ -128,7 +128,7 @@ internal sealed class ByteValue2 : ValueBase
 		case NodeKind.Char:
 			this.SetByte((byte)((CharValue)a).alw());
 			break;
-		case NodeKind.Pointer:
+		case NodeKind.IntPtr:
 			// On a 64-bit process, converting an IntPtr beyond the int range throws
 			// OverflowException.
 			this.SetByte((byte)(int)(IntPtr)((PointerValue)a).xz());
@@ -452,19 +452,19 @@ internal sealed class UInt64Value : ValueBase
 		{
 		default:
 			goto case NodeKind.Empty;
-		case NodeKind.ByteValue:
+		case NodeKind.SByte:
 			this.SetUInt64((ulong)System.Convert.ToByte(((ByteValue)a).wv()));
 			break;
 		case NodeKind.Byte:
 			this.SetUInt64((ulong)((ByteValue2)a).GetByte());
 			break;
-		case NodeKind.Short:
+		case NodeKind.Int16:
 			this.SetUInt64((ulong)((ShortHolder)a).GetValue());
 			break;
-		case NodeKind.UInt:
+		case NodeKind.UInt32:
 			this.SetUInt64((ulong)((UIntValue)a).wx());
 			break;
-		case NodeKind.Long:
+		case NodeKind.Int32:
 			this.SetUInt64((ulong)((LongValue)a).aat());
 			break;
 		case NodeKind.Single:
@@ -485,7 +485,7 @@ internal sealed class UInt64Value : ValueBase
 		case NodeKind.Node:
 			this.SetUInt64(System.Convert.ToUInt64(((ValueNode)a).GetContent()));
 			break;
-		case NodeKind.Pointer:
+		case NodeKind.IntPtr:
 			this.SetUInt64((ulong)(long)(IntPtr)((PointerValue)a).xz());
 			break;
 		case NodeKind.UIntPtr:

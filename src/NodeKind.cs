@@ -1,7 +1,3 @@
-/// <summary>
-/// ByteValue, Short, UInt, Long and Pointer are other names for SByte, Int16, UInt32, Int32 and
-/// IntPtr.
-/// </summary>
 internal enum NodeKind
 {
 	Empty,
@@ -26,10 +22,5 @@ internal enum NodeKind
 	Argument,
 	Method,
 	Type,
-	Token,
-	ByteValue = SByte,
-	Short = Int16,
-	UInt = UInt32,
-	Long = Int32,
-	Pointer = IntPtr
+	Token
 }
