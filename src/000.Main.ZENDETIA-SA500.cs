@@ -24,13 +24,13 @@ internal sealed class ByteValue2 : ValueBase
 	}
 
 	/// <summary>
-	/// The copy carries both the value and the ff value.
+	/// The copy carries both the value and the tag.
 	/// </summary>
 	public override ValueBase Clone()
 	{
 		ByteValue2 c = new ByteValue2();
 		c.SetByte(this.value);
-		c.ff(this.ff());
+		c.SetTag(this.GetTag());
 		return c;
 	}
 
@@ -93,9 +93,9 @@ internal sealed class ByteValue2 : ValueBase
 
 	public override ValueBase AssignFrom(ValueBase a)
 	{
-		// The ff value is copied before the switch, so an unsupported kind throws only after it
+		// The tag is copied before the switch, so an unsupported kind throws only after it
 		// has already changed.
-		this.ff(a.ff());
+		this.SetTag(a.GetTag());
 		switch (a.GetKind())
 		{
 		// Kinds not listed fall through to the empty case and throw ArgumentOutOfRangeException.
@@ -434,7 +434,7 @@ internal sealed class UInt64Value : ValueBase
 	{
 		UInt64Value e = new UInt64Value();
 		e.SetUInt64(this.value);
-		e.ff(this.ff());
+		e.SetTag(this.GetTag());
 		return e;
 	}
 
@@ -446,8 +446,8 @@ internal sealed class UInt64Value : ValueBase
 
 	public override ValueBase AssignFrom(ValueBase a)
 	{
-		// The ff value is copied first, so it changes even when the kind is rejected.
-		this.ff(a.ff());
+		// The tag is copied first, so it changes even when the kind is rejected.
+		this.SetTag(a.GetTag());
 		switch (a.GetKind())
 		{
 		default:

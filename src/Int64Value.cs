@@ -54,7 +54,7 @@ internal sealed class Int64Value : ValueBase
 	{
 		Int64Value copy = new Int64Value();
 		copy.SetValue(this.value);
-		copy.ff(this.ff());
+		copy.SetTag(this.GetTag());
 		return copy;
 	}
 
@@ -66,9 +66,9 @@ internal sealed class Int64Value : ValueBase
 
 	public override ValueBase AssignFrom(ValueBase a)
 	{
-		// ff() is taken from a before the switch, so an unsupported kind that throws has already
+		// The tag is taken from a before the switch, so an unsupported kind that throws has already
 		// changed it.
-		this.ff(a.ff());
+		this.SetTag(a.GetTag());
 		switch (a.GetKind())
 		{
 		case NodeKind.Boolean:

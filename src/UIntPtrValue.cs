@@ -19,7 +19,7 @@ internal sealed class UIntPtrValue : ValueBase
 	{
 		UIntPtrValue copy = new UIntPtrValue();
 		copy.SetValue(this.value);
-		copy.ff(this.ff());
+		copy.SetTag(this.GetTag());
 		return copy;
 	}
 
@@ -45,9 +45,9 @@ internal sealed class UIntPtrValue : ValueBase
 
 	public override ValueBase AssignFrom(ValueBase a)
 	{
-		// As in Int64Value, ff() is copied before the kind is checked, so it changes even when the
+		// As in Int64Value, the tag is copied before the kind is checked, so it changes even when the
 		// default case throws.
-		this.ff(a.ff());
+		this.SetTag(a.GetTag());
 		switch (a.GetKind())
 		{
 		// Kinds not listed here, including Int16, Int32, SByte and IntPtr, reach the default case

@@ -4,12 +4,12 @@ internal abstract class ValueBase
 {
 	private object tag;
 
-	public object ff()
+	public object GetTag()
 	{
 		return this.tag;
 	}
 
-	public void ff(object a)
+	public void SetTag(object a)
 	{
 		this.tag = a;
 	}
@@ -29,11 +29,11 @@ internal abstract class ValueBase
 	public abstract NodeKind GetKind();
 
 	/// <summary>
-	/// The ff value is copied first, then the value goes through SetObjectValue.
+	/// The tag is copied first, then the value goes through SetObjectValue.
 	/// </summary>
 	public virtual ValueBase AssignFrom(ValueBase a)
 	{
-		this.ff(a.ff());
+		this.SetTag(a.GetTag());
 		this.SetObjectValue(a.GetObjectValue());
 		return this;
 	}

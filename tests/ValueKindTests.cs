@@ -15,7 +15,7 @@ public class ValueKindTests
 	{
 		T made = new T();
 		made.SetObjectValue(value);
-		made.ff(tag);
+		made.SetTag(tag);
 		return made;
 	}
 
@@ -60,7 +60,7 @@ public class ValueKindTests
 		ByteValue2 b = new ByteValue2();
 		b.AssignFrom(Make<ShortHolder>(300, "short"));
 		Assert.Equal((byte)44, b.GetByte());
-		Assert.Equal("short", b.ff());
+		Assert.Equal("short", b.GetTag());
 		Assert.Equal((byte)7, ((ByteValue2)b.AssignFrom(Make<ObjectValue>("7"))).GetByte());
 
 		Int64Value l = new Int64Value();
@@ -82,16 +82,16 @@ public class ValueKindTests
 	public void AssignFromARejectedKindThrowsAfterTakingTheTag()
 	{
 		ArrayValue array = new ArrayValue();
-		array.ff("array");
+		array.SetTag("array");
 		ValueBase[] targets = new ValueBase[] { new ByteValue2(), new Int64Value(), new UInt64Value() };
 		foreach (ValueBase target in targets)
 		{
 			Assert.Throws<ArgumentOutOfRangeException>(() => target.AssignFrom(array));
-			Assert.Equal("array", target.ff());
+			Assert.Equal("array", target.GetTag());
 		}
 		UIntPtrValue p = new UIntPtrValue();
 		Assert.Throws<ArgumentOutOfRangeException>(() => p.AssignFrom(Make<ShortHolder>(1, "short")));
-		Assert.Equal("short", p.ff());
+		Assert.Equal("short", p.GetTag());
 	}
 
 	[Fact]
@@ -104,7 +104,7 @@ public class ValueKindTests
 			Assert.NotSame(original, copy);
 			Assert.IsType(original.GetType(), copy);
 			Assert.Equal(original.GetObjectValue(), copy.GetObjectValue());
-			Assert.Equal("t", copy.ff());
+			Assert.Equal("t", copy.GetTag());
 		}
 	}
 }
