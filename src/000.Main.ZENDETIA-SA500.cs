@@ -102,7 +102,7 @@ internal sealed class ByteValue2 : ValueBase
 		default:
 			goto case NodeKind.Empty;
 		case NodeKind.SByte:
-			this.SetByte(System.Convert.ToByte(((ByteValue)a).wv()));
+			this.SetByte(System.Convert.ToByte(((ByteValue)a).GetValue()));
 			break;
 		case NodeKind.Byte:
 			this.SetByte(((ByteValue2)a).GetByte());
@@ -111,27 +111,27 @@ internal sealed class ByteValue2 : ValueBase
 			this.SetByte((byte)((ShortHolder)a).GetValue());
 			break;
 		case NodeKind.UInt32:
-			this.SetByte((byte)((UIntValue)a).wx());
+			this.SetByte((byte)((UIntValue)a).GetValue());
 			break;
 		case NodeKind.Int64:
 			this.SetByte((byte)((Int64Value)a).GetValue());
 			break;
 		case NodeKind.Int32:
-			this.SetByte((byte)((LongValue)a).aat());
+			this.SetByte((byte)((LongValue)a).GetValue());
 			break;
 		case NodeKind.Object:
-			this.SetByte(System.Convert.ToByte((object)((ObjectValue)a).aar()));
+			this.SetByte(System.Convert.ToByte(((ObjectValue)a).GetValue()));
 			break;
 		case NodeKind.Boolean:
-			this.SetByte((byte)((BooleanValue)a).aic());
+			this.SetByte((byte)((BooleanValue)a).GetValue());
 			break;
 		case NodeKind.Char:
-			this.SetByte((byte)((CharValue)a).alw());
+			this.SetByte((byte)((CharValue)a).GetValue());
 			break;
 		case NodeKind.IntPtr:
 			// On a 64-bit process, converting an IntPtr beyond the int range throws
 			// OverflowException.
-			this.SetByte((byte)(int)(IntPtr)((PointerValue)a).xz());
+			this.SetByte((byte)(int)((PointerValue)a).GetValue());
 			break;
 		case NodeKind.UIntPtr:
 			// On a 64-bit process, converting a UIntPtr beyond the uint range throws
@@ -139,10 +139,10 @@ internal sealed class ByteValue2 : ValueBase
 			this.SetByte((byte)(uint)(UIntPtr)((UIntPtrValue)a).GetValue());
 			break;
 		case NodeKind.Single:
-			this.SetByte((byte)((SingleValue)a).aie());
+			this.SetByte((byte)((SingleValue)a).GetValue());
 			break;
 		case NodeKind.Double:
-			this.SetByte((byte)((DoubleHolder)a).aly());
+			this.SetByte((byte)((DoubleHolder)a).GetValue());
 			break;
 		case NodeKind.UInt64:
 			this.SetByte((byte)((UInt64Value)a).GetUInt64());
@@ -453,7 +453,7 @@ internal sealed class UInt64Value : ValueBase
 		default:
 			goto case NodeKind.Empty;
 		case NodeKind.SByte:
-			this.SetUInt64((ulong)System.Convert.ToByte(((ByteValue)a).wv()));
+			this.SetUInt64(System.Convert.ToByte(((ByteValue)a).GetValue()));
 			break;
 		case NodeKind.Byte:
 			this.SetUInt64((ulong)((ByteValue2)a).GetByte());
@@ -462,16 +462,16 @@ internal sealed class UInt64Value : ValueBase
 			this.SetUInt64((ulong)((ShortHolder)a).GetValue());
 			break;
 		case NodeKind.UInt32:
-			this.SetUInt64((ulong)((UIntValue)a).wx());
+			this.SetUInt64(((UIntValue)a).GetValue());
 			break;
 		case NodeKind.Int32:
-			this.SetUInt64((ulong)((LongValue)a).aat());
+			this.SetUInt64((ulong)((LongValue)a).GetValue());
 			break;
 		case NodeKind.Single:
-			this.SetUInt64((ulong)((SingleValue)a).aie());
+			this.SetUInt64((ulong)((SingleValue)a).GetValue());
 			break;
 		case NodeKind.Double:
-			this.SetUInt64((ulong)((DoubleHolder)a).aly());
+			this.SetUInt64((ulong)((DoubleHolder)a).GetValue());
 			break;
 		case NodeKind.Int64:
 			this.SetUInt64((ulong)((Int64Value)a).GetValue());
@@ -480,22 +480,22 @@ internal sealed class UInt64Value : ValueBase
 			this.SetUInt64(((UInt64Value)a).GetUInt64());
 			break;
 		case NodeKind.Object:
-			this.SetUInt64(System.Convert.ToUInt64((object)((ObjectValue)a).aar()));
+			this.SetUInt64(System.Convert.ToUInt64(((ObjectValue)a).GetValue()));
 			break;
 		case NodeKind.Node:
 			this.SetUInt64(System.Convert.ToUInt64(((ValueNode)a).GetContent()));
 			break;
 		case NodeKind.IntPtr:
-			this.SetUInt64((ulong)(long)(IntPtr)((PointerValue)a).xz());
+			this.SetUInt64((ulong)(long)((PointerValue)a).GetValue());
 			break;
 		case NodeKind.UIntPtr:
 			this.SetUInt64((ulong)(UIntPtr)((UIntPtrValue)a).GetValue());
 			break;
 		case NodeKind.Char:
-			this.SetUInt64((ulong)((CharValue)a).alw());
+			this.SetUInt64(((CharValue)a).GetValue());
 			break;
 		case NodeKind.Boolean:
-			this.SetUInt64((ulong)((BooleanValue)a).aic());
+			this.SetUInt64((ulong)((BooleanValue)a).GetValue());
 			break;
 		case NodeKind.Empty:
 		case NodeKind.Array:

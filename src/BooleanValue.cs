@@ -4,7 +4,7 @@ internal sealed class BooleanValue : ValueBase
 {
 	private bool value;
 
-	public int aic()
+	public int GetValue()
 	{
 		return this.value ? 1 : 0;
 	}

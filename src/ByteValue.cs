@@ -4,7 +4,7 @@ internal sealed class ByteValue : ValueBase
 {
 	private sbyte value;
 
-	public sbyte wv()
+	public sbyte GetValue()
 	{
 		return this.value;
 	}

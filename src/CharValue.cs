@@ -4,7 +4,7 @@ internal sealed class CharValue : ValueBase
 {
 	private char value;
 
-	public char alw()
+	public char GetValue()
 	{
 		return this.value;
 	}

@@ -4,7 +4,7 @@ internal sealed class DoubleHolder : ValueBase
 {
 	private double value;
 
-	public double aly()
+	public double GetValue()
 	{
 		return this.value;
 	}

@@ -72,11 +72,11 @@ internal sealed class Int64Value : ValueBase
 		switch (a.GetKind())
 		{
 		case NodeKind.Boolean:
-			this.SetValue(Convert.ToInt64(((BooleanValue)a).aic()));
+			this.SetValue(Convert.ToInt64(((BooleanValue)a).GetValue()));
 			break;
 		case NodeKind.Char:
 			// A char becomes its UTF-16 code unit, so 'A' gives 65.
-			this.SetValue((long)((CharValue)a).alw());
+			this.SetValue(((CharValue)a).GetValue());
 			break;
 		case NodeKind.Byte:
 			this.SetValue(Convert.ToInt64(((ByteValue2)a).GetByte()));
@@ -85,31 +85,31 @@ internal sealed class Int64Value : ValueBase
 			this.SetValue(Convert.ToInt64(((ShortHolder)a).GetValue()));
 			break;
 		case NodeKind.UInt32:
-			this.SetValue((long)((UIntValue)a).wx());
+			this.SetValue(((UIntValue)a).GetValue());
 			break;
 		case NodeKind.Int64:
 			this.SetValue(((Int64Value)a).GetValue());
 			break;
 		case NodeKind.Int32:
-			this.SetValue((long)((LongValue)a).aat());
+			this.SetValue(((LongValue)a).GetValue());
 			break;
 		case NodeKind.Single:
-			this.SetValue((long)((SingleValue)a).aie());
+			this.SetValue((long)((SingleValue)a).GetValue());
 			break;
 		case NodeKind.Double:
-			this.SetValue((long)((DoubleHolder)a).aly());
+			this.SetValue((long)((DoubleHolder)a).GetValue());
 			break;
 		case NodeKind.UInt64:
 			this.SetValue((long)((UInt64Value)a).GetUInt64());
 			break;
 		case NodeKind.IntPtr:
-			this.SetValue((long)(IntPtr)((PointerValue)a).xz());
+			this.SetValue((long)((PointerValue)a).GetValue());
 			break;
 		case NodeKind.UIntPtr:
 			this.SetValue((long)(ulong)((UIntPtrValue)a).GetValue());
 			break;
 		case NodeKind.SByte:
-			this.SetValue((long)((ByteValue)a).wv());
+			this.SetValue(((ByteValue)a).GetValue());
 			break;
 		// Node and Object go through Convert and round half to even, while Single and Double
 		// truncate. A Double 3.5 gives 3, but a boxed 3.5 arriving as Object gives 4.
@@ -117,7 +117,7 @@ internal sealed class Int64Value : ValueBase
 			this.SetValue(Convert.ToInt64(((ValueNode)a).GetContent()));
 			break;
 		case NodeKind.Object:
-			this.SetValue(Convert.ToInt64(((ObjectValue)a).aar()));
+			this.SetValue(Convert.ToInt64(((ObjectValue)a).GetValue()));
 			break;
 		default:
 			throw new ArgumentOutOfRangeException();

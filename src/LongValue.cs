@@ -4,7 +4,7 @@ internal sealed class LongValue : ValueBase
 {
 	private int value;
 
-	public int aat()
+	public int GetValue()
 	{
 		return this.value;
 	}

@@ -4,7 +4,7 @@ internal sealed class ObjectValue : ValueBase
 {
 	private object value;
 
-	public object aar()
+	public object GetValue()
 	{
 		return this.value;
 	}

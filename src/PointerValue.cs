@@ -5,7 +5,7 @@ internal sealed class PointerValue : ValueBase
 {
 	private IntPtr value;
 
-	public IntPtr xz()
+	public IntPtr GetValue()
 	{
 		return this.value;
 	}

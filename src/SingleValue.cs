@@ -4,7 +4,7 @@ internal sealed class SingleValue : ValueBase
 {
 	private float value;
 
-	public float aie()
+	public float GetValue()
 	{
 		return this.value;
 	}

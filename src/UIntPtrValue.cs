@@ -53,16 +53,16 @@ internal sealed class UIntPtrValue : ValueBase
 		// Kinds not listed here, including Int16, Int32, SByte and IntPtr, reach the default case
 		// and throw.
 		case NodeKind.Boolean:
-			this.SetValue((UIntPtr)Convert.ToUInt64(((BooleanValue)a).aic()));
+			this.SetValue((UIntPtr)Convert.ToUInt64(((BooleanValue)a).GetValue()));
 			break;
 		case NodeKind.Char:
-			this.SetValue((UIntPtr)(ulong)((CharValue)a).alw());
+			this.SetValue((UIntPtr)(ulong)((CharValue)a).GetValue());
 			break;
 		case NodeKind.Byte:
 			this.SetValue((UIntPtr)(uint)((ByteValue2)a).GetByte());
 			break;
 		case NodeKind.UInt32:
-			this.SetValue((UIntPtr)(ulong)((UIntValue)a).wx());
+			this.SetValue((UIntPtr)(ulong)((UIntValue)a).GetValue());
 			break;
 		case NodeKind.Int64:
 			// A negative long wraps first, so -1 becomes 18446744073709551615, which then
@@ -72,10 +72,10 @@ internal sealed class UIntPtrValue : ValueBase
 		case NodeKind.Single:
 			// Single passes through uint, so it never exceeds the pointer size. Negative values or
 			// values beyond the uint range give an unspecified result.
-			this.SetValue((UIntPtr)(uint)((SingleValue)a).aie());
+			this.SetValue((UIntPtr)(uint)((SingleValue)a).GetValue());
 			break;
 		case NodeKind.Double:
-			this.SetValue((UIntPtr)(ulong)((DoubleHolder)a).aly());
+			this.SetValue((UIntPtr)(ulong)((DoubleHolder)a).GetValue());
 			break;
 		case NodeKind.UInt64:
 			// Converting a ulong above uint.MaxValue to UIntPtr throws OverflowException in a
@@ -91,7 +91,7 @@ internal sealed class UIntPtrValue : ValueBase
 		case NodeKind.Object:
 			// Convert.ToUInt64 throws OverflowException on negative input and rounds fractions
 			// half to even.
-			this.SetValue(new UIntPtr(Convert.ToUInt64(((ObjectValue)a).aar())));
+			this.SetValue(new UIntPtr(Convert.ToUInt64(((ObjectValue)a).GetValue())));
 			break;
 		default:
 			throw new ArgumentOutOfRangeException();

@@ -4,7 +4,7 @@ internal sealed class UIntValue : ValueBase
 {
 	private uint value;
 
-	public uint wx()
+	public uint GetValue()
 	{
 		return this.value;
 	}
