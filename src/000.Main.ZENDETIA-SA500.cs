@@ -9,7 +9,7 @@ using BFDX.Windows.Forms;
 using BFDX.IO.Ports.Protocol_v1;
 
 
-internal sealed class ByteValue2 : ValueBase
+internal sealed class ByteValue : ValueBase
 {
 	private byte value;
 
@@ -28,7 +28,7 @@ internal sealed class ByteValue2 : ValueBase
 	/// </summary>
 	public override ValueBase Clone()
 	{
-		ByteValue2 c = new ByteValue2();
+		ByteValue c = new ByteValue();
 		c.SetByte(this.value);
 		c.SetTag(this.GetTag());
 		return c;
@@ -102,10 +102,10 @@ internal sealed class ByteValue2 : ValueBase
 		default:
 			goto case NodeKind.Empty;
 		case NodeKind.SByte:
-			this.SetByte(System.Convert.ToByte(((ByteValue)a).GetValue()));
+			this.SetByte(System.Convert.ToByte(((SByteValue)a).GetValue()));
 			break;
 		case NodeKind.Byte:
-			this.SetByte(((ByteValue2)a).GetByte());
+			this.SetByte(((ByteValue)a).GetByte());
 			break;
 		case NodeKind.Int16:
 			this.SetByte((byte)((ShortHolder)a).GetValue());
@@ -117,7 +117,7 @@ internal sealed class ByteValue2 : ValueBase
 			this.SetByte((byte)((Int64Value)a).GetValue());
 			break;
 		case NodeKind.Int32:
-			this.SetByte((byte)((LongValue)a).GetValue());
+			this.SetByte((byte)((IntValue)a).GetValue());
 			break;
 		case NodeKind.Object:
 			this.SetByte(System.Convert.ToByte(((ObjectValue)a).GetValue()));
@@ -453,10 +453,10 @@ internal sealed class UInt64Value : ValueBase
 		default:
 			goto case NodeKind.Empty;
 		case NodeKind.SByte:
-			this.SetUInt64(System.Convert.ToByte(((ByteValue)a).GetValue()));
+			this.SetUInt64(System.Convert.ToByte(((SByteValue)a).GetValue()));
 			break;
 		case NodeKind.Byte:
-			this.SetUInt64((ulong)((ByteValue2)a).GetByte());
+			this.SetUInt64(((ByteValue)a).GetByte());
 			break;
 		case NodeKind.Int16:
 			this.SetUInt64((ulong)((ShortHolder)a).GetValue());
@@ -465,7 +465,7 @@ internal sealed class UInt64Value : ValueBase
 			this.SetUInt64(((UIntValue)a).GetValue());
 			break;
 		case NodeKind.Int32:
-			this.SetUInt64((ulong)((LongValue)a).GetValue());
+			this.SetUInt64((ulong)((IntValue)a).GetValue());
 			break;
 		case NodeKind.Single:
 			this.SetUInt64((ulong)((SingleValue)a).GetValue());

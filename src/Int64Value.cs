@@ -79,7 +79,7 @@ internal sealed class Int64Value : ValueBase
 			this.SetValue(((CharValue)a).GetValue());
 			break;
 		case NodeKind.Byte:
-			this.SetValue(Convert.ToInt64(((ByteValue2)a).GetByte()));
+			this.SetValue(Convert.ToInt64(((ByteValue)a).GetByte()));
 			break;
 		case NodeKind.Int16:
 			this.SetValue(Convert.ToInt64(((ShortHolder)a).GetValue()));
@@ -91,7 +91,7 @@ internal sealed class Int64Value : ValueBase
 			this.SetValue(((Int64Value)a).GetValue());
 			break;
 		case NodeKind.Int32:
-			this.SetValue(((LongValue)a).GetValue());
+			this.SetValue(((IntValue)a).GetValue());
 			break;
 		case NodeKind.Single:
 			this.SetValue((long)((SingleValue)a).GetValue());
@@ -109,7 +109,7 @@ internal sealed class Int64Value : ValueBase
 			this.SetValue((long)(ulong)((UIntPtrValue)a).GetValue());
 			break;
 		case NodeKind.SByte:
-			this.SetValue(((ByteValue)a).GetValue());
+			this.SetValue(((SByteValue)a).GetValue());
 			break;
 		// Node and Object go through Convert and round half to even, while Single and Double
 		// truncate. A Double 3.5 gives 3, but a boxed 3.5 arriving as Object gives 4.

@@ -59,7 +59,7 @@ internal sealed class UIntPtrValue : ValueBase
 			this.SetValue((UIntPtr)(ulong)((CharValue)a).GetValue());
 			break;
 		case NodeKind.Byte:
-			this.SetValue((UIntPtr)(uint)((ByteValue2)a).GetByte());
+			this.SetValue((UIntPtr)(uint)((ByteValue)a).GetByte());
 			break;
 		case NodeKind.UInt32:
 			this.SetValue((UIntPtr)(ulong)((UIntValue)a).GetValue());

@@ -20,12 +20,12 @@ public class ValueKindTests
 	}
 
 	[Fact]
-	public void ByteValue2CastsNumbersAndConvertsTheRest()
+	public void ByteValueCastsNumbersAndConvertsTheRest()
 	{
-		Assert.Equal((byte)44, Make<ByteValue2>(300).GetByte());
-		Assert.Equal((byte)2, Make<ByteValue2>(2.9).GetByte());
-		Assert.Equal((byte)200, Make<ByteValue2>("200").GetByte());
-		Assert.Throws<OverflowException>(() => Make<ByteValue2>("256"));
+		Assert.Equal((byte)44, Make<ByteValue>(300).GetByte());
+		Assert.Equal((byte)2, Make<ByteValue>(2.9).GetByte());
+		Assert.Equal((byte)200, Make<ByteValue>("200").GetByte());
+		Assert.Throws<OverflowException>(() => Make<ByteValue>("256"));
 	}
 
 	[Fact]
@@ -57,22 +57,22 @@ public class ValueKindTests
 	[Fact]
 	public void AssignFromTakesTheTagAndConvertsEachKindByItsRule()
 	{
-		ByteValue2 b = new ByteValue2();
+		ByteValue b = new ByteValue();
 		b.AssignFrom(Make<ShortHolder>(300, "short"));
 		Assert.Equal((byte)44, b.GetByte());
 		Assert.Equal("short", b.GetTag());
-		Assert.Equal((byte)7, ((ByteValue2)b.AssignFrom(Make<ObjectValue>("7"))).GetByte());
+		Assert.Equal((byte)7, ((ByteValue)b.AssignFrom(Make<ObjectValue>("7"))).GetByte());
 
 		Int64Value l = new Int64Value();
 		Assert.Equal(3L, ((Int64Value)l.AssignFrom(Make<DoubleHolder>(3.5))).GetValue());
 		Assert.Equal(4L, ((Int64Value)l.AssignFrom(Make<ObjectValue>(3.5))).GetValue());
 		Assert.Equal(65L, ((Int64Value)l.AssignFrom(Make<CharValue>('A'))).GetValue());
 		Assert.Equal(1L, ((Int64Value)l.AssignFrom(Make<BooleanValue>(true))).GetValue());
-		Assert.Equal(-5L, ((Int64Value)l.AssignFrom(Make<ByteValue>(-5))).GetValue());
+		Assert.Equal(-5L, ((Int64Value)l.AssignFrom(Make<SByteValue>(-5))).GetValue());
 
 		UInt64Value u = new UInt64Value();
-		Assert.Equal(ulong.MaxValue, ((UInt64Value)u.AssignFrom(Make<LongValue>(-1))).GetUInt64());
-		Assert.Throws<OverflowException>(() => u.AssignFrom(Make<ByteValue>(-1)));
+		Assert.Equal(ulong.MaxValue, ((UInt64Value)u.AssignFrom(Make<IntValue>(-1))).GetUInt64());
+		Assert.Throws<OverflowException>(() => u.AssignFrom(Make<SByteValue>(-1)));
 
 		UIntPtrValue p = new UIntPtrValue();
 		Assert.Equal((UIntPtr)5, ((UIntPtrValue)p.AssignFrom(Make<Int64Value>(5L))).GetValue());
@@ -83,7 +83,7 @@ public class ValueKindTests
 	{
 		ArrayValue array = new ArrayValue();
 		array.SetTag("array");
-		ValueBase[] targets = new ValueBase[] { new ByteValue2(), new Int64Value(), new UInt64Value() };
+		ValueBase[] targets = new ValueBase[] { new ByteValue(), new Int64Value(), new UInt64Value() };
 		foreach (ValueBase target in targets)
 		{
 			Assert.Throws<ArgumentOutOfRangeException>(() => target.AssignFrom(array));
@@ -97,7 +97,7 @@ public class ValueKindTests
 	[Fact]
 	public void CloneCopiesValueAndTagIntoANewObject()
 	{
-		ValueBase[] originals = new ValueBase[] { Make<ByteValue2>(9, "t"), Make<UInt64Value>(9, "t"), Make<Int64Value>(9, "t"), Make<UIntPtrValue>((UIntPtr)9, "t") };
+		ValueBase[] originals = new ValueBase[] { Make<ByteValue>(9, "t"), Make<UInt64Value>(9, "t"), Make<Int64Value>(9, "t"), Make<UIntPtrValue>((UIntPtr)9, "t") };
 		foreach (ValueBase original in originals)
 		{
 			ValueBase copy = original.Clone();

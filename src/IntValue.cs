@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 
-internal sealed class LongValue : ValueBase
+internal sealed class IntValue : ValueBase
 {
 	private int value;
 

@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 
-internal sealed class ByteValue : ValueBase
+internal sealed class SByteValue : ValueBase
 {
 	private sbyte value;
 
