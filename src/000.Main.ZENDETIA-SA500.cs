@@ -37,7 +37,7 @@ internal sealed class ByteValue : ValueBase
 	[SpecialName]
 	public override object GetObjectValue()
 	{
-		return (object)this.GetByte();
+		return this.GetByte();
 	}
 
 	[SpecialName]
@@ -136,7 +136,7 @@ internal sealed class ByteValue : ValueBase
 		case NodeKind.UIntPtr:
 			// On a 64-bit process, converting a UIntPtr beyond the uint range throws
 			// OverflowException.
-			this.SetByte((byte)(uint)(UIntPtr)((UIntPtrValue)a).GetValue());
+			this.SetByte((byte)(uint)((UIntPtrValue)a).GetValue());
 			break;
 		case NodeKind.Single:
 			this.SetByte((byte)((SingleValue)a).GetValue());
@@ -339,8 +339,8 @@ public sealed class MainForm : System.Windows.Forms.Form
 	{
 		object[] args = new object[3];
 		args[0] = this;
-		args[1] = (object)msg;
-		args[2] = (object)keyData;
+		args[1] = msg;
+		args[2] = keyData;
 		ScriptRunner runner = ResourceLoader.GetRunner();
 		Stream stream = ResourceLoader.GetStream();
 		try
@@ -359,7 +359,7 @@ public sealed class MainForm : System.Windows.Forms.Form
 	{
 		object[] args = new object[2];
 		args[0] = this;
-		args[1] = (object)disposing;
+		args[1] = disposing;
 		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "l^EipNK'![", args);
 	}
 
@@ -395,7 +395,7 @@ internal sealed class UInt64Value : ValueBase
 	[SpecialName]
 	public override object GetObjectValue()
 	{
-		return (object)this.GetUInt64();
+		return this.GetUInt64();
 	}
 
 	[SpecialName]
@@ -489,7 +489,7 @@ internal sealed class UInt64Value : ValueBase
 			this.SetUInt64((ulong)(long)((PointerValue)a).GetValue());
 			break;
 		case NodeKind.UIntPtr:
-			this.SetUInt64((ulong)(UIntPtr)((UIntPtrValue)a).GetValue());
+			this.SetUInt64((ulong)((UIntPtrValue)a).GetValue());
 			break;
 		case NodeKind.Char:
 			this.SetUInt64(((CharValue)a).GetValue());
@@ -711,7 +711,7 @@ internal static class Ascii85Decoder
 		}
 		finally
 		{
-			((IDisposable)memoryStream).Dispose();
+			memoryStream.Dispose();
 		}
 	}
 
@@ -782,12 +782,12 @@ internal sealed class ResourceReader
 	/// </summary>
 	static ResourceReader()
 	{
-		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "\"T\".>NK'![", (object[])null);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "\"T\".>NK'![", null);
 	}
 
 	public static bool IsLoaded()
 	{
-		return (bool)ResourceLoader.GetRunner().Evaluate(ResourceLoader.GetStream(), "p@jT.NK'![", (object[])null);
+		return (bool)ResourceLoader.GetRunner().Evaluate(ResourceLoader.GetStream(), "p@jT.NK'![", null);
 	}
 
 	private static int[] ReadIndices(string a)
