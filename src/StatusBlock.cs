@@ -47,8 +47,7 @@ internal sealed class StatusBlock
 	/// </summary>
 	static StatusBlock()
 	{
-		object[] args = null;
-		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "'dATtNK'![", args);
+		ResourceLoader.GetRunner().Execute(ResourceLoader.GetStream(), "'dATtNK'![", null);
 	}
 
 	public int Width()
