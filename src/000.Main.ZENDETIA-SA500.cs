@@ -603,7 +603,7 @@ internal static class TypeChecks
 {
 	public static readonly System.Type listType;
 
-	public static readonly System.Type genericDefinitionType;
+	public static readonly System.Type nullableType;
 
 	public static readonly System.Type dictionaryType;
 
@@ -612,17 +612,17 @@ internal static class TypeChecks
 	static TypeChecks()
 	{
 		listType = typeof(List<>);
-		genericDefinitionType = typeof(Nullable<>);
+		nullableType = typeof(Nullable<>);
 		dictionaryType = typeof(Dictionary<,>);
 		enumerableType = typeof(IEnumerable<>);
 	}
 
-	public static bool IsGenericOf(System.Type a)
+	public static bool IsNullable(System.Type a)
 	{
 		// The check comes first because GetGenericTypeDefinition throws for non-generic types.
 		if (a.IsGenericType)
 		{
-			return a.GetGenericTypeDefinition() == TypeChecks.genericDefinitionType;
+			return a.GetGenericTypeDefinition() == TypeChecks.nullableType;
 		}
 		return false;
 	}

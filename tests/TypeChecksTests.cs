@@ -4,10 +4,10 @@ using Xunit;
 public class TypeChecksTests
 {
 	[Fact]
-	public void IsGenericOfAnswersOnlyForNullable()
+	public void IsNullableAnswersOnlyForANullableType()
 	{
-		Assert.True(TypeChecks.IsGenericOf(typeof(int?)));
-		Assert.False(TypeChecks.IsGenericOf(typeof(List<int>)));
-		Assert.False(TypeChecks.IsGenericOf(typeof(int)));
+		Assert.True(TypeChecks.IsNullable(typeof(int?)));
+		Assert.False(TypeChecks.IsNullable(typeof(List<int>)));
+		Assert.False(TypeChecks.IsNullable(typeof(int)));
 	}
 }
