@@ -6,7 +6,7 @@ using System.IO;
 using System.Windows.Forms;
 using BFDX.Windows.Forms;
 
-public sealed class MainForm : System.Windows.Forms.Form
+public sealed class MainForm : Form
 {
 	private string currentName;
 
